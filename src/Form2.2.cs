@@ -228,6 +228,11 @@ namespace kurs_officiant
             this.OpenDishForm();
         }
 
+        /// <summary>
+        /// The grid row of the order that button35 removes.
+        /// </summary>
+        private int LastClick;
+
         private void button35_Click(object sender, EventArgs e)
         {
             // The selected order is copied into this list before the table's list is reloaded from
