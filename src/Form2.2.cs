@@ -281,12 +281,12 @@ namespace kurs_officiant
                 // be captured first. Removal then works on DishSource's copy, even if the two
                 // lists differ in order or length.
                 this.list1 = this.DishSource.getlist1();
-                for (int i = 0; i < this.list1.Count; i++)
+                for (int i = this.list1.Count - 1; i >= 0; i--)
                 {
-                    // Entries are matched by name, not by the clicked row's position. Any entry
-                    // with the same name as the selected one is a candidate for removal, not only
-                    // the row that was clicked. Two orders of the same item at one table are not
-                    // told apart here.
+                    // Entries are matched by name, not by the clicked row's position. Every entry
+                    // with the same name as the selected one is removed, not only the row that was
+                    // clicked. Two orders of the same item at one table are not told apart here.
+                    // The loop runs backwards, so RemoveAt shifts no entry that is still unchecked.
                     if (this.list1[i].getname() == list[0])
                     {
                         this.list1.RemoveAt(i);
@@ -345,7 +345,7 @@ namespace kurs_officiant
                     list.Add(zakaz3.prim);
                 }
                 this.list2 = this.DishSource.getlist2();
-                for (int j = 0; j < this.list2.Count; j++)
+                for (int j = this.list2.Count - 1; j >= 0; j--)
                 {
                     if (this.list2[j].getname() == list[0])
                     {
@@ -392,7 +392,7 @@ namespace kurs_officiant
                     list.Add(zakaz5.prim);
                 }
                 this.list3 = this.DishSource.getlist3();
-                for (int k = 0; k < this.list3.Count; k++)
+                for (int k = this.list3.Count - 1; k >= 0; k--)
                 {
                     if (this.list3[k].getname() == list[0])
                     {
@@ -439,7 +439,7 @@ namespace kurs_officiant
                     list.Add(zakaz7.prim);
                 }
                 this.list4 = this.DishSource.getlist4();
-                for (int m = 0; m < this.list4.Count; m++)
+                for (int m = this.list4.Count - 1; m >= 0; m--)
                 {
                     if (this.list4[m].getname() == list[0])
                     {
@@ -486,7 +486,7 @@ namespace kurs_officiant
                     list.Add(zakaz9.prim);
                 }
                 this.list5 = this.DishSource.getlist5();
-                for (int n = 0; n < this.list5.Count; n++)
+                for (int n = this.list5.Count - 1; n >= 0; n--)
                 {
                     if (this.list5[n].getname() == list[0])
                     {
@@ -533,7 +533,7 @@ namespace kurs_officiant
                     list.Add(zakaz11.prim);
                 }
                 this.list6 = this.DishSource.getlist6();
-                for (int num11 = 0; num11 < this.list6.Count; num11++)
+                for (int num11 = this.list6.Count - 1; num11 >= 0; num11--)
                 {
                     if (this.list6[num11].getname() == list[0])
                     {
@@ -580,7 +580,7 @@ namespace kurs_officiant
                     list.Add(zakaz13.prim);
                 }
                 this.list7 = this.DishSource.getlist7();
-                for (int num13 = 0; num13 < this.list7.Count; num13++)
+                for (int num13 = this.list7.Count - 1; num13 >= 0; num13--)
                 {
                     if (this.list7[num13].getname() == list[0])
                     {
@@ -628,7 +628,7 @@ namespace kurs_officiant
                     list.Add(zakaz15.prim);
                 }
                 this.list8 = this.DishSource.getlist8();
-                for (int num15 = 0; num15 < this.list8.Count; num15++)
+                for (int num15 = this.list8.Count - 1; num15 >= 0; num15--)
                 {
                     if (this.list8[num15].getname() == list[0])
                     {
@@ -651,6 +651,8 @@ namespace kurs_officiant
                     this.button35.Enabled = false;
                 }
             }
+            // Removing an order does not activate the form, so the total is rebuilt here.
+            this.Form2_Activated(sender, e);
         }
 
         private void dataGridView17_CellContentClick(object sender, DataGridViewCellEventArgs e)

@@ -111,11 +111,12 @@ namespace kurs_officiant
         }
 
         [Fact]
-        public void RemovedOrderLeavesTheListAndGridUntilRemoveIsDisabled()
+        public void RemovedDishLeavesTheListGridAndTotalUntilRemoveIsDisabled()
         {
             AtTable("2", form2 =>
             {
                 Click(form2, "button1");
+                EnterOrder(form2, "button51");
                 EnterOrder(form2, "button51");
                 EnterOrder(form2, "button50");
                 Activate(form2);
@@ -127,6 +128,7 @@ namespace kurs_officiant
                 Assert.Equal(new[] { "Каспий" }, GlobalState.list2.Select(o => o.name));
                 Assert.Equal(new object[] { 1, "Каспий" }, new[] { grid.Rows[0].Cells[0].Value, grid.Rows[0].Cells[1].Value });
                 Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal("370", Find<TextBox>(form2, "textBox2").Text);
                 Assert.True(remove.Enabled);
 
                 grid.CurrentCell = grid.Rows[0].Cells[1];
