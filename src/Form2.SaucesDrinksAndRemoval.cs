@@ -299,14 +299,14 @@ namespace kurs_officiant
                 // This keeps row positions equal to list indices for the next LastClick lookup,
                 // and it renumbers the first column from 1.
                 this.dataGridView17.Rows.Clear();
-                int num2 = 1;
-                foreach (Order zakaz2 in this.list1)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list1)
                 {
                     // The column order is number, name, nomerkl, kolbl, price. This differs from
                     // the field order copied above, so adding a column means changing all eight
                     // blocks the same way. For example, a list with two orders gives grid rows
                     // numbered 1 and 2.
-                    this.dataGridView17.Rows.Add(new object[] { num2++, zakaz2.name, zakaz2.nomerkl, zakaz2.kolbl, zakaz2.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 // The remove button stays enabled only while the grid has rows. Once the last
                 // order is removed, it is disabled so that SelectedCells[0] is not reached with
@@ -335,29 +335,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list2[this.LastClick]);
-                foreach (Order zakaz3 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz3.name);
-                    list.Add(zakaz3.kolbl);
-                    list.Add(zakaz3.price);
-                    list.Add(zakaz3.nomerkl);
-                    list.Add(zakaz3.bespl);
-                    list.Add(zakaz3.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list2 = this.DishSource.getlist2();
-                for (int j = this.list2.Count - 1; j >= 0; j--)
+                for (int i = this.list2.Count - 1; i >= 0; i--)
                 {
-                    if (this.list2[j].getname() == list[0])
+                    if (this.list2[i].getname() == list[0])
                     {
-                        this.list2.RemoveAt(j);
+                        this.list2.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist2(this.list2);
                 this.dataGridView17.Rows.Clear();
-                int num4 = 1;
-                foreach (Order zakaz4 in this.list2)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list2)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num4++, zakaz4.name, zakaz4.nomerkl, zakaz4.kolbl, zakaz4.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
@@ -382,29 +382,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list3[this.LastClick]);
-                foreach (Order zakaz5 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz5.name);
-                    list.Add(zakaz5.kolbl);
-                    list.Add(zakaz5.price);
-                    list.Add(zakaz5.nomerkl);
-                    list.Add(zakaz5.bespl);
-                    list.Add(zakaz5.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list3 = this.DishSource.getlist3();
-                for (int k = this.list3.Count - 1; k >= 0; k--)
+                for (int i = this.list3.Count - 1; i >= 0; i--)
                 {
-                    if (this.list3[k].getname() == list[0])
+                    if (this.list3[i].getname() == list[0])
                     {
-                        this.list3.RemoveAt(k);
+                        this.list3.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist3(this.list3);
                 this.dataGridView17.Rows.Clear();
-                int num6 = 1;
-                foreach (Order zakaz6 in this.list3)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list3)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num6++, zakaz6.name, zakaz6.nomerkl, zakaz6.kolbl, zakaz6.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
@@ -429,29 +429,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list4[this.LastClick]);
-                foreach (Order zakaz7 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz7.name);
-                    list.Add(zakaz7.kolbl);
-                    list.Add(zakaz7.price);
-                    list.Add(zakaz7.nomerkl);
-                    list.Add(zakaz7.bespl);
-                    list.Add(zakaz7.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list4 = this.DishSource.getlist4();
-                for (int m = this.list4.Count - 1; m >= 0; m--)
+                for (int i = this.list4.Count - 1; i >= 0; i--)
                 {
-                    if (this.list4[m].getname() == list[0])
+                    if (this.list4[i].getname() == list[0])
                     {
-                        this.list4.RemoveAt(m);
+                        this.list4.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist4(this.list4);
                 this.dataGridView17.Rows.Clear();
-                int num8 = 1;
-                foreach (Order zakaz8 in this.list4)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list4)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num8++, zakaz8.name, zakaz8.nomerkl, zakaz8.kolbl, zakaz8.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
@@ -476,29 +476,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list5[this.LastClick]);
-                foreach (Order zakaz9 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz9.name);
-                    list.Add(zakaz9.kolbl);
-                    list.Add(zakaz9.price);
-                    list.Add(zakaz9.nomerkl);
-                    list.Add(zakaz9.bespl);
-                    list.Add(zakaz9.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list5 = this.DishSource.getlist5();
-                for (int n = this.list5.Count - 1; n >= 0; n--)
+                for (int i = this.list5.Count - 1; i >= 0; i--)
                 {
-                    if (this.list5[n].getname() == list[0])
+                    if (this.list5[i].getname() == list[0])
                     {
-                        this.list5.RemoveAt(n);
+                        this.list5.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist5(this.list5);
                 this.dataGridView17.Rows.Clear();
-                int num10 = 1;
-                foreach (Order zakaz10 in this.list5)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list5)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num10++, zakaz10.name, zakaz10.nomerkl, zakaz10.kolbl, zakaz10.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
@@ -523,29 +523,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list6[this.LastClick]);
-                foreach (Order zakaz11 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz11.name);
-                    list.Add(zakaz11.kolbl);
-                    list.Add(zakaz11.price);
-                    list.Add(zakaz11.nomerkl);
-                    list.Add(zakaz11.bespl);
-                    list.Add(zakaz11.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list6 = this.DishSource.getlist6();
-                for (int num11 = this.list6.Count - 1; num11 >= 0; num11--)
+                for (int i = this.list6.Count - 1; i >= 0; i--)
                 {
-                    if (this.list6[num11].getname() == list[0])
+                    if (this.list6[i].getname() == list[0])
                     {
-                        this.list6.RemoveAt(num11);
+                        this.list6.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist6(this.list6);
                 this.dataGridView17.Rows.Clear();
-                int num12 = 1;
-                foreach (Order zakaz12 in this.list6)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list6)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num12++, zakaz12.name, zakaz12.nomerkl, zakaz12.kolbl, zakaz12.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
@@ -570,29 +570,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list7[this.LastClick]);
-                foreach (Order zakaz13 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz13.name);
-                    list.Add(zakaz13.kolbl);
-                    list.Add(zakaz13.price);
-                    list.Add(zakaz13.nomerkl);
-                    list.Add(zakaz13.bespl);
-                    list.Add(zakaz13.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list7 = this.DishSource.getlist7();
-                for (int num13 = this.list7.Count - 1; num13 >= 0; num13--)
+                for (int i = this.list7.Count - 1; i >= 0; i--)
                 {
-                    if (this.list7[num13].getname() == list[0])
+                    if (this.list7[i].getname() == list[0])
                     {
-                        this.list7.RemoveAt(num13);
+                        this.list7.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist7(this.list7);
                 this.dataGridView17.Rows.Clear();
-                int num14 = 1;
-                foreach (Order zakaz14 in this.list7)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list7)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num14++, zakaz14.name, zakaz14.nomerkl, zakaz14.kolbl, zakaz14.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
@@ -618,29 +618,29 @@ namespace kurs_officiant
                 list = new List<string>();
                 List<Order> selected = new List<Order>();
                 selected.Add(this.list8[this.LastClick]);
-                foreach (Order zakaz15 in selected)
+                foreach (Order zakaz in selected)
                 {
-                    list.Add(zakaz15.name);
-                    list.Add(zakaz15.kolbl);
-                    list.Add(zakaz15.price);
-                    list.Add(zakaz15.nomerkl);
-                    list.Add(zakaz15.bespl);
-                    list.Add(zakaz15.prim);
+                    list.Add(zakaz.name);
+                    list.Add(zakaz.kolbl);
+                    list.Add(zakaz.price);
+                    list.Add(zakaz.nomerkl);
+                    list.Add(zakaz.bespl);
+                    list.Add(zakaz.prim);
                 }
                 this.list8 = this.DishSource.getlist8();
-                for (int num15 = this.list8.Count - 1; num15 >= 0; num15--)
+                for (int i = this.list8.Count - 1; i >= 0; i--)
                 {
-                    if (this.list8[num15].getname() == list[0])
+                    if (this.list8[i].getname() == list[0])
                     {
-                        this.list8.RemoveAt(num15);
+                        this.list8.RemoveAt(i);
                     }
                 }
                 this.DishSource.setlist8(this.list8);
                 this.dataGridView17.Rows.Clear();
-                int num16 = 1;
-                foreach (Order zakaz16 in this.list8)
+                int rowNumber = 1;
+                foreach (Order zakaz in this.list8)
                 {
-                    this.dataGridView17.Rows.Add(new object[] { num16++, zakaz16.name, zakaz16.nomerkl, zakaz16.kolbl, zakaz16.price });
+                    this.dataGridView17.Rows.Add(rowNumber++, zakaz.name, zakaz.nomerkl, zakaz.kolbl, zakaz.price);
                 }
                 if (this.dataGridView17.Rows.Count != 0)
                 {
