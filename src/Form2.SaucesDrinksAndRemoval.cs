@@ -239,11 +239,10 @@ namespace kurs_officiant
             // DishSource. Only list[0], the item name, is read afterwards, and that name decides
             // which entries are removed. The other five fields are copied but never read here.
             List<string> list = null;
-            // textBox1 holds the current table number as text. Convert.ToString(1) is "1", so only
-            // the exact strings "1" to "8" match. Any other text, including blanks or leading
-            // zeros, leaves both the order and the grid unchanged. The eight blocks are separate
-            // ifs, but at most one can match a given text.
-            if (this.textBox1.Text == Convert.ToString(1))
+            // textBox1 holds the current table number as text, so only the exact strings "1" to "8"
+            // match. Any other text, including blanks or leading zeros, leaves both the order and the
+            // grid unchanged. The eight blocks are separate ifs, but at most one can match a given text.
+            if (this.textBox1.Text == "1")
             {
                 // A cell must be selected. SelectedCells[0] throws ArgumentOutOfRangeException
                 // when SelectedCells is empty, so the Enabled toggle below, which stops clicks on
@@ -322,7 +321,7 @@ namespace kurs_officiant
             }
             // This block matches the table-1 block, using list2 and getlist2/setlist2. Keep the
             // eight blocks the same when changing any one of them.
-            if (this.textBox1.Text == Convert.ToString(2))
+            if (this.textBox1.Text == "2")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {
@@ -369,7 +368,7 @@ namespace kurs_officiant
                 }
             }
             // This is the table-3 version of the same steps, using list3.
-            if (this.textBox1.Text == Convert.ToString(3))
+            if (this.textBox1.Text == "3")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {
@@ -416,7 +415,7 @@ namespace kurs_officiant
                 }
             }
             // This is the table-4 version of the same steps, using list4.
-            if (this.textBox1.Text == Convert.ToString(4))
+            if (this.textBox1.Text == "4")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {
@@ -463,7 +462,7 @@ namespace kurs_officiant
                 }
             }
             // This is the table-5 version of the same steps, using list5.
-            if (this.textBox1.Text == Convert.ToString(5))
+            if (this.textBox1.Text == "5")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {
@@ -510,7 +509,7 @@ namespace kurs_officiant
                 }
             }
             // This is the table-6 version of the same steps, using list6.
-            if (this.textBox1.Text == Convert.ToString(6))
+            if (this.textBox1.Text == "6")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {
@@ -557,7 +556,7 @@ namespace kurs_officiant
                 }
             }
             // This is the table-7 version of the same steps, using list7.
-            if (this.textBox1.Text == Convert.ToString(7))
+            if (this.textBox1.Text == "7")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {
@@ -605,7 +604,7 @@ namespace kurs_officiant
             }
             // This is the table-8 version of the same steps, using list8. Eight is the highest
             // table number that has a list here.
-            if (this.textBox1.Text == Convert.ToString(8))
+            if (this.textBox1.Text == "8")
             {
                 if (this.dataGridView17.SelectedCells[0].ColumnIndex != -1)
                 {

@@ -546,35 +546,35 @@ namespace kurs_officiant
             // Exact string comparison against "1" to "8". Values like "01", " 1" or "9" match
             // nothing and leave the grid as it was. At most one branch can match, since the tests
             // are on distinct strings.
-            if (textBox1.Text == Convert.ToString(1))
+            if (textBox1.Text == "1")
             {
                tabl1(); 
             }
-            if (textBox1.Text == Convert.ToString(2))
+            if (textBox1.Text == "2")
             {
                 tabl2();
             }
-            if (textBox1.Text == Convert.ToString(3))
+            if (textBox1.Text == "3")
             {
                 tabl3(); 
             }
-            if (textBox1.Text == Convert.ToString(4))
+            if (textBox1.Text == "4")
             {
                  tabl4();
             }
-            if (textBox1.Text == Convert.ToString(5))
+            if (textBox1.Text == "5")
             {
                tabl5();
             }
-            if (textBox1.Text == Convert.ToString(6))
+            if (textBox1.Text == "6")
             {
               tabl6();
             }
-            if (textBox1.Text == Convert.ToString(7))
+            if (textBox1.Text == "7")
             {
                 tabl7();
             }
-            if (textBox1.Text == Convert.ToString(8))
+            if (textBox1.Text == "8")
             {
                 tabl8(); 
             }
