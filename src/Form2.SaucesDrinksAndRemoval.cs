@@ -236,7 +236,7 @@ namespace kurs_officiant
         private void button35_Click(object sender, EventArgs e)
         {
             // The selected order is copied into this list before the table's list is reloaded from
-            // DishSource. Only list[0], the item name, is read afterwards, and that name decides
+            // GlobalState. Only list[0], the item name, is read afterwards, and that name decides
             // which entries are removed. The other five fields are copied but never read here.
             List<string> list = null;
             // textBox1 holds the current table number as text, so only the exact strings "1" to "8"
@@ -275,11 +275,11 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                // The form's list1 is replaced with the list held by DishSource before removal.
+                // The form's list1 is replaced with the list held by GlobalState before removal.
                 // The index taken from the grid is used only on the old list, so the name has to
-                // be captured first. Removal then works on DishSource's copy, even if the two
+                // be captured first. Removal then works on GlobalState's copy, even if the two
                 // lists differ in order or length.
-                this.list1 = this.DishSource.getlist1();
+                this.list1 = this.state.getlist1();
                 for (int i = this.list1.Count - 1; i >= 0; i--)
                 {
                     // Entries are matched by name, not by the clicked row's position. Every entry
@@ -291,9 +291,9 @@ namespace kurs_officiant
                         this.list1.RemoveAt(i);
                     }
                 }
-                // The edited list is written back to DishSource so that later reads through
+                // The edited list is written back to GlobalState so that later reads through
                 // getlist1 see the removal. The grid is rebuilt only after this step.
-                this.DishSource.setlist1(this.list1);
+                this.state.setlist1(this.list1);
                 // The grid is cleared and refilled from the list rather than by removing one row.
                 // This keeps row positions equal to list indices for the next LastClick lookup,
                 // and it renumbers the first column from 1.
@@ -343,7 +343,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list2 = this.DishSource.getlist2();
+                this.list2 = this.state.getlist2();
                 for (int i = this.list2.Count - 1; i >= 0; i--)
                 {
                     if (this.list2[i].getname() == list[0])
@@ -351,7 +351,7 @@ namespace kurs_officiant
                         this.list2.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist2(this.list2);
+                this.state.setlist2(this.list2);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list2)
@@ -390,7 +390,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list3 = this.DishSource.getlist3();
+                this.list3 = this.state.getlist3();
                 for (int i = this.list3.Count - 1; i >= 0; i--)
                 {
                     if (this.list3[i].getname() == list[0])
@@ -398,7 +398,7 @@ namespace kurs_officiant
                         this.list3.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist3(this.list3);
+                this.state.setlist3(this.list3);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list3)
@@ -437,7 +437,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list4 = this.DishSource.getlist4();
+                this.list4 = this.state.getlist4();
                 for (int i = this.list4.Count - 1; i >= 0; i--)
                 {
                     if (this.list4[i].getname() == list[0])
@@ -445,7 +445,7 @@ namespace kurs_officiant
                         this.list4.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist4(this.list4);
+                this.state.setlist4(this.list4);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list4)
@@ -484,7 +484,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list5 = this.DishSource.getlist5();
+                this.list5 = this.state.getlist5();
                 for (int i = this.list5.Count - 1; i >= 0; i--)
                 {
                     if (this.list5[i].getname() == list[0])
@@ -492,7 +492,7 @@ namespace kurs_officiant
                         this.list5.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist5(this.list5);
+                this.state.setlist5(this.list5);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list5)
@@ -531,7 +531,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list6 = this.DishSource.getlist6();
+                this.list6 = this.state.getlist6();
                 for (int i = this.list6.Count - 1; i >= 0; i--)
                 {
                     if (this.list6[i].getname() == list[0])
@@ -539,7 +539,7 @@ namespace kurs_officiant
                         this.list6.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist6(this.list6);
+                this.state.setlist6(this.list6);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list6)
@@ -578,7 +578,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list7 = this.DishSource.getlist7();
+                this.list7 = this.state.getlist7();
                 for (int i = this.list7.Count - 1; i >= 0; i--)
                 {
                     if (this.list7[i].getname() == list[0])
@@ -586,7 +586,7 @@ namespace kurs_officiant
                         this.list7.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist7(this.list7);
+                this.state.setlist7(this.list7);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list7)
@@ -626,7 +626,7 @@ namespace kurs_officiant
                     list.Add(zakaz.bespl);
                     list.Add(zakaz.prim);
                 }
-                this.list8 = this.DishSource.getlist8();
+                this.list8 = this.state.getlist8();
                 for (int i = this.list8.Count - 1; i >= 0; i--)
                 {
                     if (this.list8[i].getname() == list[0])
@@ -634,7 +634,7 @@ namespace kurs_officiant
                         this.list8.RemoveAt(i);
                     }
                 }
-                this.DishSource.setlist8(this.list8);
+                this.state.setlist8(this.list8);
                 this.dataGridView17.Rows.Clear();
                 int rowNumber = 1;
                 foreach (Order zakaz in this.list8)

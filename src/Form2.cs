@@ -30,7 +30,7 @@ namespace kurs_officiant
         /// getlist1 to getlist8 are called on this form's own GlobalState instance. Text, Text1 and
         /// Text2 are static, so they are shared with every other form that touches GlobalState.
         /// </summary>
-        GlobalState DishSource = new GlobalState();
+        GlobalState state = new GlobalState();
 
         public Form2()
         {
@@ -57,11 +57,11 @@ namespace kurs_officiant
             int i = 1;
             // The list iterated below is the one returned here; the null check further down uses a
             // second call to the getter.
-            list1 = DishSource.getlist1();
+            list1 = state.getlist1();
             // Cleared before filling, so switching tables never leaves the previous table's rows
             // behind. If the getter returns null, the grid stays empty.
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist1() != null)
+            if (state.getlist1() != null)
             {
                 foreach (var sp in list1)
                 {
@@ -85,9 +85,9 @@ namespace kurs_officiant
         private void tabl2()
         {
             int i = 1;
-            list2 = DishSource.getlist2();
+            list2 = state.getlist2();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist2() != null)
+            if (state.getlist2() != null)
             {
                 foreach (var sp in list2)
                 {
@@ -106,9 +106,9 @@ namespace kurs_officiant
         private void tabl3()
         {
             int i = 1;
-            list3 = DishSource.getlist3();
+            list3 = state.getlist3();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist3() != null)
+            if (state.getlist3() != null)
             {
                 foreach (var sp in list3)
                 {
@@ -127,9 +127,9 @@ namespace kurs_officiant
         private void tabl4()
         {
             int i = 1;
-            list4 = DishSource.getlist4();
+            list4 = state.getlist4();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist4() != null)
+            if (state.getlist4() != null)
             {
                 foreach (var sp in list4)
                 {
@@ -148,9 +148,9 @@ namespace kurs_officiant
         private void tabl5()
         {
             int i = 1;
-            list5 = DishSource.getlist5();
+            list5 = state.getlist5();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist5() != null)
+            if (state.getlist5() != null)
             {
                 foreach (var sp in list5)
                 {
@@ -170,9 +170,9 @@ namespace kurs_officiant
         private void tabl6()
         {
             int i = 1;
-            list6 = DishSource.getlist6();
+            list6 = state.getlist6();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist6() != null)
+            if (state.getlist6() != null)
             {
                 foreach (var sp in list6)
                 {
@@ -191,9 +191,9 @@ namespace kurs_officiant
         private void tabl7()
         {
             int i = 1;
-            list7 = DishSource.getlist7();
+            list7 = state.getlist7();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist7() != null)
+            if (state.getlist7() != null)
             {
                 foreach (var sp in list7)
                 {
@@ -212,9 +212,9 @@ namespace kurs_officiant
         private void tabl8()
         {
             int i = 1;
-            list8 = DishSource.getlist8();
+            list8 = state.getlist8();
             dataGridView17.Rows.Clear();
-            if (DishSource.getlist8() != null)
+            if (state.getlist8() != null)
             {
                 foreach (var sp in list8)
                 {
