@@ -3,8 +3,7 @@ using System;
 namespace kurs_officiant
 {
     /// <summary>
-    /// One ordered dish at a table, built on Stol, whose code is not shown here, so whatever Stol
-    /// holds is inherited as well.
+    /// One ordered dish at a table, built on Stol, so whatever Stol holds is inherited as well.
     /// </summary>
     class Order:Stol
     {
